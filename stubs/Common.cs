@@ -21,12 +21,11 @@ namespace Infoking.Common.Windows.Control
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			int align = (int)this.TextAlign;
-			using (StringFormat format = new StringFormat(StringFormatFlags.NoWrap | StringFormatFlags.NoClip))
+			using (StringFormat format = new StringFormat(StringFormatFlags.NoWrap))
 			using (Brush brush = new SolidBrush(this.ForeColor))
 			{
 				format.Alignment = (align & 0x444) != 0 ? StringAlignment.Far : (align & 0x222) != 0 ? StringAlignment.Center : StringAlignment.Near;
 				format.LineAlignment = align >= 0x100 ? StringAlignment.Far : align >= 0x10 ? StringAlignment.Center : StringAlignment.Near;
-				e.Graphics.SetClip(this.ClientRectangle);
 				e.Graphics.DrawString(this.Text, this.Font, brush, this.ClientRectangle, format);
 			}
 		}
