@@ -25,7 +25,7 @@ namespace Infoking.Common.Windows.Control
 			using (Brush brush = new SolidBrush(this.ForeColor))
 			{
 				format.Alignment = (align & 0x444) != 0 ? StringAlignment.Far : (align & 0x222) != 0 ? StringAlignment.Center : StringAlignment.Near;
-				format.LineAlignment = align >= 0x100 ? StringAlignment.Far : align >= 0x10 ? StringAlignment.Center : StringAlignment.Near;
+				format.LineAlignment = align >= (int)ContentAlignment.BottomLeft ? StringAlignment.Far : align >= (int)ContentAlignment.MiddleLeft ? StringAlignment.Center : StringAlignment.Near;
 				e.Graphics.DrawString(this.Text, this.Font, brush, this.ClientRectangle, format);
 			}
 		}
